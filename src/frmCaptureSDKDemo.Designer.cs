@@ -575,6 +575,7 @@ namespace pDocSigCaptureSDKDemo
             this.txtMaxEnlargeFactorValue.Size = new System.Drawing.Size(27, 21);
             this.txtMaxEnlargeFactorValue.TabIndex = 24;
             this.txtMaxEnlargeFactorValue.Text = "25";
+            this.txtMaxEnlargeFactorValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMaxEnlargeFactorValue_KeyPress);
             // 
             // chkMaxEnlargeFactor
             // 
@@ -594,6 +595,7 @@ namespace pDocSigCaptureSDKDemo
             this.txtHeight.Name = "txtHeight";
             this.txtHeight.Size = new System.Drawing.Size(51, 21);
             this.txtHeight.TabIndex = 14;
+            this.txtHeight.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtHeight_KeyPress);
             // 
             // txtWidth
             // 
@@ -602,6 +604,7 @@ namespace pDocSigCaptureSDKDemo
             this.txtWidth.Name = "txtWidth";
             this.txtWidth.Size = new System.Drawing.Size(50, 21);
             this.txtWidth.TabIndex = 13;
+            this.txtWidth.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtWidth_KeyPress);
             // 
             // btnBGColor
             // 

@@ -216,6 +216,7 @@ namespace pDocSigCaptureSDKDemo
                 ctrlCapture.CustomTextPercent = oFrmCustomTextDetails._customTextPercent;
                 ctrlCapture.CustomTextLine1 = oFrmCustomTextDetails._customTextLine1;
                 ctrlCapture.CustomTextLine2 = oFrmCustomTextDetails._customTextLine2;
+                oFrmCustomTextDetails.Dispose();
 
                 txtPadNo.Text = ctrlCapture.PadSerialNumber;
                 // The returned data is discarded, and the call comes before the image request,
@@ -233,10 +234,9 @@ namespace pDocSigCaptureSDKDemo
                     // below keeps the untrimmed text.
                     byte[] decoded = Convert.FromBase64String(tmpSigString.Trim());
 
-                    using (System.IO.Stream stream = new System.IO.MemoryStream(decoded))
-                    {
-                        img = Image.FromStream(stream);
-                    }
+                    // The stream is left open: GDI+ may read from it for as long as the image lives.
+                    System.IO.Stream stream = new System.IO.MemoryStream(decoded);
+                    img = Image.FromStream(stream);
 
                     picShowImage.Image = img;
 

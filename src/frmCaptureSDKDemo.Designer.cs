@@ -21,7 +21,7 @@ namespace pDocSigCaptureSDKDemo
             this.txtPadName = new System.Windows.Forms.TextBox();
             this.lblPadNo = new System.Windows.Forms.Label();
             this.lblPadName = new System.Windows.Forms.Label();
-            this.button6 = new System.Windows.Forms.Button();
+            this.btnGetDeviceDetails = new System.Windows.Forms.Button();
             this.btnGetSignData = new System.Windows.Forms.Button();
             this.btnGetSignImage = new System.Windows.Forms.Button();
             this.btnClearSign = new System.Windows.Forms.Button();
@@ -148,15 +148,15 @@ namespace pDocSigCaptureSDKDemo
             this.lblPadName.TabIndex = 0;
             this.lblPadName.Text = "Name:";
             // 
-            // button6
+            // btnGetDeviceDetails
             // 
-            this.button6.Location = new System.Drawing.Point(158, 686);
-            this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(117, 27);
-            this.button6.TabIndex = 23;
-            this.button6.Text = "Get Device Info";
-            this.button6.UseVisualStyleBackColor = true;
-            this.button6.Click += new System.EventHandler(this.btnGetDeviceDetails_Click);
+            this.btnGetDeviceDetails.Location = new System.Drawing.Point(158, 686);
+            this.btnGetDeviceDetails.Name = "btnGetDeviceDetails";
+            this.btnGetDeviceDetails.Size = new System.Drawing.Size(117, 27);
+            this.btnGetDeviceDetails.TabIndex = 23;
+            this.btnGetDeviceDetails.Text = "Get Device Info";
+            this.btnGetDeviceDetails.UseVisualStyleBackColor = true;
+            this.btnGetDeviceDetails.Click += new System.EventHandler(this.btnGetDeviceDetails_Click);
             // 
             // btnGetSignData
             // 
@@ -818,7 +818,7 @@ namespace pDocSigCaptureSDKDemo
             this.Controls.Add(this.lblMsg);
             this.Controls.Add(this.picShowImage);
             this.Controls.Add(this.grpDeviceDetails);
-            this.Controls.Add(this.button6);
+            this.Controls.Add(this.btnGetDeviceDetails);
             this.Controls.Add(this.btnGetSignData);
             this.Controls.Add(this.btnGetSignImage);
             this.Controls.Add(this.btnClearSign);
@@ -864,7 +864,7 @@ namespace pDocSigCaptureSDKDemo
         private System.Windows.Forms.TextBox txtPadName;
         private System.Windows.Forms.Label lblPadNo;
         private System.Windows.Forms.Label lblPadName;
-        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Button btnGetDeviceDetails;
         private System.Windows.Forms.Button btnGetSignData;
         private System.Windows.Forms.Button btnGetSignImage;
         private System.Windows.Forms.Button btnClearSign;

@@ -348,7 +348,7 @@ public class DemoWindowTests
     {
         Run(w =>
         {
-            w.Click("button6");
+            w.Click("btnGetDeviceDetails");
             Assert.Equal("Mouse", w.Get<TextBox>("txtPadName").Text);
             Assert.Equal("", w.Get<TextBox>("txtPadNo").Text);
 
@@ -359,7 +359,7 @@ public class DemoWindowTests
             Assert.Equal(TooFewPoints, w.Shown.Last());
             Assert.Equal("", w.Capture.PadName);
 
-            w.Click("button6");
+            w.Click("btnGetDeviceDetails");
             w.Form.Close();
             Assert.Equal("", w.Capture.PadName);
         });

@@ -82,7 +82,7 @@ namespace pDocSigCaptureSDKDemo
             this.label1 = new System.Windows.Forms.Label();
             this.btnSaveAsSigP = new System.Windows.Forms.Button();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.cmdEncryptionMode = new System.Windows.Forms.ComboBox();
+            this.cmbEncryptionMode = new System.Windows.Forms.ComboBox();
             this.lblEncryptionMode = new System.Windows.Forms.Label();
             this.txtEncryptionKey = new System.Windows.Forms.TextBox();
             this.lblEncryptionKey = new System.Windows.Forms.Label();
@@ -724,7 +724,7 @@ namespace pDocSigCaptureSDKDemo
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.cmdEncryptionMode);
+            this.groupBox2.Controls.Add(this.cmbEncryptionMode);
             this.groupBox2.Controls.Add(this.lblEncryptionMode);
             this.groupBox2.Controls.Add(this.txtEncryptionKey);
             this.groupBox2.Controls.Add(this.lblEncryptionKey);
@@ -735,18 +735,18 @@ namespace pDocSigCaptureSDKDemo
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Encryption mode for Topaz and Gemview devices";
             // 
-            // cmdEncryptionMode
+            // cmbEncryptionMode
             // 
-            this.cmdEncryptionMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmdEncryptionMode.FormattingEnabled = true;
-            this.cmdEncryptionMode.Items.AddRange(new object[] {
+            this.cmbEncryptionMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbEncryptionMode.FormattingEnabled = true;
+            this.cmbEncryptionMode.Items.AddRange(new object[] {
             "Clear text",
             "40-bit DES",
             "Higher security encryption"});
-            this.cmdEncryptionMode.Location = new System.Drawing.Point(108, 75);
-            this.cmdEncryptionMode.Name = "cmdEncryptionMode";
-            this.cmdEncryptionMode.Size = new System.Drawing.Size(153, 21);
-            this.cmdEncryptionMode.TabIndex = 50;
+            this.cmbEncryptionMode.Location = new System.Drawing.Point(108, 75);
+            this.cmbEncryptionMode.Name = "cmbEncryptionMode";
+            this.cmbEncryptionMode.Size = new System.Drawing.Size(153, 21);
+            this.cmbEncryptionMode.TabIndex = 50;
             // 
             // lblEncryptionMode
             // 
@@ -930,6 +930,6 @@ namespace pDocSigCaptureSDKDemo
         private System.Windows.Forms.Label lblEncryptionMode;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.CheckBox chkEncSigstring;
-        private System.Windows.Forms.ComboBox cmdEncryptionMode;
+        private System.Windows.Forms.ComboBox cmbEncryptionMode;
     }
 }

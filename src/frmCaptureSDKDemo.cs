@@ -348,7 +348,7 @@ namespace pDocSigCaptureSDKDemo
         private void frmCaptureSDKDemo_Load(object sender, EventArgs e)
         {
             // The list is a DropDownList, so setting Text selects the matching first item.
-            cmdEncryptionMode.Text = "Clear text";
+            cmbEncryptionMode.Text = "Clear text";
 
             Screen[] sc;
 
@@ -569,7 +569,7 @@ namespace pDocSigCaptureSDKDemo
                     
                     // The mode index follows the item order: 0 clear text, 1 40-bit DES, 2 higher
                     // security.
-                    MessageBox.Show(ctrlCapture.GetSigString(Convert.ToInt16(cmdEncryptionMode.SelectedIndex), txtEncryptionKey.Text.ToString()));
+                    MessageBox.Show(ctrlCapture.GetSigString(Convert.ToInt16(cmbEncryptionMode.SelectedIndex), txtEncryptionKey.Text.ToString()));
                 }
                 else
                 {
@@ -589,12 +589,12 @@ namespace pDocSigCaptureSDKDemo
             if (chkEncSigstring.Checked)
             {
                 txtEncryptionKey.Enabled = true;
-                cmdEncryptionMode.Enabled = true;
+                cmbEncryptionMode.Enabled = true;
             }
             else
             {
                 txtEncryptionKey.Enabled = false;
-                cmdEncryptionMode.Enabled = false;
+                cmbEncryptionMode.Enabled = false;
             }
         
         }

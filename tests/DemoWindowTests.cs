@@ -33,7 +33,7 @@ public class DemoWindowTests
             try { typeof(frmCaptureSDKDemo).Assembly.EntryPoint.Invoke(null, null); }
             finally { Application.Idle -= idle; }
 
-            Assert.Equal("Clear text", Field<ComboBox>(seen, "cmdEncryptionMode").Text);
+            Assert.Equal("Clear text", Field<ComboBox>(seen, "cmbEncryptionMode").Text);
             Assert.StartsWith("I have read", Field<TextBox>(seen, "txtEncryptionKey").Text);
             Assert.Equal("BMP", Field<ComboBox>(seen, "cmbImageFormat").Text);
             Assert.False(Field<CheckBox>(seen, "chkTransparent").Enabled);
@@ -77,7 +77,7 @@ public class DemoWindowTests
             Assert.False(w.Get<TextBox>("txtMaxEnlargeFactorValue").ReadOnly);
             w.Get<CheckBox>("chkEncSigstring").Checked = false;
             Assert.False(w.Get<TextBox>("txtEncryptionKey").Enabled);
-            Assert.False(w.Get<ComboBox>("cmdEncryptionMode").Enabled);
+            Assert.False(w.Get<ComboBox>("cmbEncryptionMode").Enabled);
 
             w.Get<ColorDialog>("dlgInkColor").Color = Color.Red;
             w.Click("btnInkColor", Press(DialogResult.OK));
@@ -274,7 +274,7 @@ public class DemoWindowTests
         Run(w =>
         {
             w.Sign(12);
-            ComboBox mode = w.Get<ComboBox>("cmdEncryptionMode");
+            ComboBox mode = w.Get<ComboBox>("cmbEncryptionMode");
             foreach (int index in new[] { 0, 1, 2 })
             {
                 mode.SelectedIndex = index;

@@ -225,14 +225,14 @@ namespace pDocSigCaptureSDKDemo
 
                 // SelectedIndex is passed as the format code, following the item order BMP = 0,
                 // JPEG = 1, PNG = 2.
-                string tmpSigString = ctrlCapture.GetSignatureImage(cmbImageFormat.SelectedIndex, dlgBGColor.Color, Convert.ToInt32(txtWidth.Text), Convert.ToInt32(txtHeight.Text), bCenter, bTransparent, bMaxEnlargeFactor, (float)Convert.ToDouble(txtMaxEnlargeFactorValue.Text));
+                string signatureImageData = ctrlCapture.GetSignatureImage(cmbImageFormat.SelectedIndex, dlgBGColor.Color, Convert.ToInt32(txtWidth.Text), Convert.ToInt32(txtHeight.Text), bCenter, bTransparent, bMaxEnlargeFactor, (float)Convert.ToDouble(txtMaxEnlargeFactorValue.Text));
                 // An empty string is the failure result, and ErrorMessage then holds the reason
                 // shown to the user.
-                if (tmpSigString != string.Empty)
+                if (signatureImageData != string.Empty)
                 {
                     // The result is base64 text, and it is trimmed before decoding. The file saved
                     // below keeps the untrimmed text.
-                    byte[] decoded = Convert.FromBase64String(tmpSigString.Trim());
+                    byte[] decoded = Convert.FromBase64String(signatureImageData.Trim());
 
                     // The stream is left open: GDI+ may read from it for as long as the image lives.
                     System.IO.Stream stream = new System.IO.MemoryStream(decoded);
@@ -253,7 +253,7 @@ namespace pDocSigCaptureSDKDemo
                             {
                                 // This writes the base64 text itself, not image bytes, which is
                                 // why the filter is .txt.
-                                System.IO.File.WriteAllText(fileName, tmpSigString);
+                                System.IO.File.WriteAllText(fileName, signatureImageData);
                             }
                             catch (Exception ex)
                             {

@@ -131,12 +131,9 @@ namespace pDocSigCaptureSDKDemo
 
         private void btnGetSignData_Click(object sender, EventArgs e)
         {
-            Boolean isSignature;
-
             // A false value is reported as too few points, matching the minimum set before
             // signing.
-            isSignature = ctrlCapture.IsSignature;
-            if (isSignature)
+            if (ctrlCapture.IsSignature)
             {
                 txtPadName.Text = ctrlCapture.PadName;
                 txtPadNo.Text = ctrlCapture.PadSerialNumber;
@@ -174,7 +171,6 @@ namespace pDocSigCaptureSDKDemo
         {
             txtPadName.Text = ctrlCapture.PadName;
             txtPadNo.Text = ctrlCapture.PadSerialNumber;
-            Image img = null;
 
             if (IsNumber(txtWidth.Text) == false)
             {
@@ -202,10 +198,8 @@ namespace pDocSigCaptureSDKDemo
             Boolean bCenter = chkCentered.Checked;
             Boolean bTransparent = chkTransparent.Checked;
             Boolean bMaxEnlargeFactor = chkMaxEnlargeFactor.Checked;
-            Boolean isSignature;
 
-            isSignature = ctrlCapture.IsSignature;
-            if (isSignature)
+            if (ctrlCapture.IsSignature)
             {
                 // The dialog is modal, and its fields are read whether it was closed by OK or
                 // otherwise.
@@ -236,9 +230,7 @@ namespace pDocSigCaptureSDKDemo
 
                     // The stream is left open: GDI+ may read from it for as long as the image lives.
                     System.IO.Stream stream = new System.IO.MemoryStream(decoded);
-                    img = Image.FromStream(stream);
-
-                    picShowImage.Image = img;
+                    picShowImage.Image = Image.FromStream(stream);
 
                     if (ShowConfirmMessage("Do you want to save signature image data into a file?"))
                     {
@@ -276,10 +268,7 @@ namespace pDocSigCaptureSDKDemo
 
         private void btnSaveAsSig_Click(object sender, EventArgs e)
         {
-            Boolean isSignature;
-
-            isSignature = ctrlCapture.IsSignature;
-            if (isSignature)
+            if (ctrlCapture.IsSignature)
             {
                 ctrlCapture.GetSignatureData();
             }
@@ -311,10 +300,7 @@ namespace pDocSigCaptureSDKDemo
 
         private void btnSaveAsSigP_Click(object sender, EventArgs e)
         {
-            Boolean isSignature;
-
-            isSignature = ctrlCapture.IsSignature;
-            if (isSignature)
+            if (ctrlCapture.IsSignature)
             {
                 ctrlCapture.GetSignatureData();
             }
@@ -354,13 +340,9 @@ namespace pDocSigCaptureSDKDemo
 
             sc = Screen.AllScreens;
             pDoc.SigCapture.TabletDisplay tabletDisplay = new pDoc.SigCapture.TabletDisplay();
-            Boolean isTabletDisplaySupported = tabletDisplay.IsTabletDisplaySupported();
-
-            if (isTabletDisplaySupported)
+            if (tabletDisplay.IsTabletDisplaySupported())
             {
-                Boolean IsTabletDisplayConnectedToMachine = tabletDisplay.IsTabletDisplayConnected();
-
-                if (IsTabletDisplayConnectedToMachine)
+                if (tabletDisplay.IsTabletDisplayConnected())
                 {
                     // The returned number is used directly as an index into Screen.AllScreens, so
                     // it must fall within that array's bounds.
@@ -486,8 +468,7 @@ namespace pDocSigCaptureSDKDemo
         private bool IsNumber(string input)
         {
             int num = 0;
-            Boolean result = int.TryParse(input, out num);
-            return result;
+            return int.TryParse(input, out num);
         }
 
         /// <summary>
@@ -497,8 +478,7 @@ namespace pDocSigCaptureSDKDemo
         private bool IsFloat(string input)
         {
             float num = 0;
-            Boolean result = float.TryParse(input, out num);
-            return result;
+            return float.TryParse(input, out num);
         }
 
         /// <summary>
@@ -552,10 +532,7 @@ namespace pDocSigCaptureSDKDemo
 
         private void btnGetSigString_Click(object sender, EventArgs e)
         {
-            Boolean isSignature;
-            isSignature = ctrlCapture.IsSignature;
-            
-            if (isSignature)
+            if (ctrlCapture.IsSignature)
             {
                 if (chkEncSigstring.Checked)
                 {

@@ -546,7 +546,7 @@ namespace pDocSigCaptureSDKDemo
                     
                     // The mode index follows the item order: 0 clear text, 1 40-bit DES, 2 higher
                     // security.
-                    MessageBox.Show(ctrlCapture.GetSigString(Convert.ToInt16(cmbEncryptionMode.SelectedIndex), txtEncryptionKey.Text.ToString()));
+                    MessageBox.Show(ctrlCapture.GetSigString(Convert.ToInt16(cmbEncryptionMode.SelectedIndex), txtEncryptionKey.Text));
                 }
                 else
                 {
